@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace FluxusSynX
+{
+    public partial class App : Application
+    {
+    }
+}
