@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace FluxusSynX
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
